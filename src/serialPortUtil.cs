@@ -72,8 +72,11 @@ namespace Eagle3EventsUtility {
                     serialPort.Handshake = Handshake.None;                  // set flow control
                     serialPort.DtrEnable = false;
                     serialPort.RtsEnable = false;
-                    serialPort.DiscardNull = true;
-                    serialPort.ParityReplace = 0x00;
+                    // Mono's SerialPort does not implement these two.
+                    if ( Type.GetType ( "Mono.Runtime" ) == null ) {
+                        serialPort.DiscardNull = true;
+                        serialPort.ParityReplace = 0x00;
+                    }
                     serialPort.Open ();
                     // On COM1 a command is sent straight after opening and its reply is read and
                     // discarded.
