@@ -50,7 +50,7 @@ def reply(command, events, records):
 def main():
     events, records, port = load(sys.argv[1]), load(sys.argv[2]), sys.argv[3]
     master, slave = os.openpty()
-    tty.setraw(slave)  # the slave stays open, so the pty lives while the program reopens it
+    tty.setraw(slave)  # no echo; the slave stays open, so the pty outlives the program closing it
     link = port + ".new"
     if os.path.lexists(link):
         os.remove(link)
