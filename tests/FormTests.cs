@@ -246,7 +246,8 @@ namespace Eagle3EventsUtility.Tests
                     foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
                     {
                         FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        Button save = Controls(dialog).OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+                        List<Control> controls = Controls(dialog).ToList();
+                        Button save = controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
                         if ((text == null && save == null) || !answered.Add(dialog))
                             continue;
                         if (text != null)
@@ -256,7 +257,7 @@ namespace Eagle3EventsUtility.Tests
                         }
                         else
                         {
-                            Controls(dialog).OfType<ComboBox>().First(box => box.Text == "").Text = saveAs;
+                            controls.OfType<ComboBox>().First(box => box.Text == "").Text = saveAs;
                             save.PerformClick();
                         }
                     }
