@@ -198,7 +198,7 @@ namespace Eagle3EventsUtility
             if (saveToFile.FileName != "")
             {
                 //Write all events
-                StreamWriter strm = new StreamWriter(saveToFile.FileName, true);
+                StreamWriter strm = new StreamWriter(saveToFile.FileName, false);
                 for (int i = 0; i < allEvents.Length; i++)
                 {
                     // Each stored line keeps the terminator returned by serialRead. The last
@@ -224,7 +224,7 @@ namespace Eagle3EventsUtility
 
             if (saveToFile.FileName != "")
             {
-                StreamWriter strm = new StreamWriter(saveToFile.FileName, true);
+                StreamWriter strm = new StreamWriter(saveToFile.FileName, false);
                 for (int i = 0; i < allEvents.Length; i++)
                 {
                     // This matches LOCK anywhere in the line, not only in the type field.
@@ -249,7 +249,7 @@ namespace Eagle3EventsUtility
 
             if (saveToFile.FileName != "")
             {
-                StreamWriter strm = new StreamWriter(saveToFile.FileName, true);
+                StreamWriter strm = new StreamWriter(saveToFile.FileName, false);
                 for (int i = 0; i < allEvents.Length; i++)
                 {
                     if (allEvents[i].Contains("MARK"))
@@ -273,7 +273,7 @@ namespace Eagle3EventsUtility
 
             if (saveToFile.FileName != "")
             {
-                StreamWriter strm = new StreamWriter(saveToFile.FileName, true);
+                StreamWriter strm = new StreamWriter(saveToFile.FileName, false);
                 for (int i = 0; i < allEvents.Length; i++)
                 {
                     // The comma is part of the match, so only a type field that is exactly TEST

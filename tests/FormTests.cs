@@ -115,6 +115,11 @@ namespace Eagle3EventsUtility.Tests
             Assert.Equal(new[] { Events[2] }, File.ReadAllLines(Save("markedToolStripMenuItem")));
             Assert.Equal(new[] { Events[0] }, File.ReadAllLines(Save("testsToolStripMenuItem")));
             Assert.Empty(messages);
+            // Saved again over that file, replacing it when the dialog asks, the file holds them once.
+            string all = Path.Combine(Work, "allToolStripMenuItem.txt");
+            Answer(Get<ToolStripMenuItem>("allToolStripMenuItem").PerformClick, all);
+            Assert.Equal(Events, File.ReadAllLines(all));
+            Assert.Contains("already exists", Assert.Single(messages));
         }
 
         [Fact]
@@ -258,7 +263,8 @@ namespace Eagle3EventsUtility.Tests
                         else
                         {
                             controls.OfType<ComboBox>().First(box => box.Text == "").Text = saveAs;
-                            save.PerformClick();
+                            // Clicked outside this tick, so that a question it asks is answered too.
+                            save.BeginInvoke((Action)save.PerformClick);
                         }
                     }
                 };
