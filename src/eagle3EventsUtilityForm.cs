@@ -104,13 +104,12 @@ namespace Eagle3EventsUtility
                 eagle3Found = true;
                 spu.putPortName(comName);
                 eagle3Connected = spu.openComPort();
-                // The event count is queried and shown before the open result is checked.
-                numEvents = getEventCount();
-                eventCountNumericUpDown.Value = numEvents;
                 if (!eagle3Connected)
                 {
                     return eagle3Connected;
                 }
+                numEvents = getEventCount();
+                eventCountNumericUpDown.Value = numEvents;
                 // The status label is extended only when the port opened.
                 comStripStatusLabel.Text += " Eagle 3 on " + comName;
                 comStripStatusLabel.Text += "  Status: Connected";
@@ -491,8 +490,8 @@ namespace Eagle3EventsUtility
             if (!response.Contains("OK_E10"))
             {
                 MessageBox.Show("Delete failed");
+                return;
             }
-            // The shown count is set to 0 whether or not the unit acknowledged the delete.
             eventCountNumericUpDown.Value = 0;
         }
 

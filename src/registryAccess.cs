@@ -19,6 +19,7 @@ namespace Eagle3EventsUtility {
                 }
                 // find port name
                 portName = ( string ) k.GetValue ( usbType );
+                k.Close ();
 
             } catch ( Exception e ) {
                 MessageBox.Show ( e.Message );

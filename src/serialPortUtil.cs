@@ -121,13 +121,13 @@ namespace Eagle3EventsUtility {
             string s = "";
             if ( !serialPort.IsOpen ) {
 
-                // Reading from a closed port only opens it and returns an empty string; the caller
-                // must read again.
+                // Reading from a closed port opens it first, then reads as below.
                 if ( !string.IsNullOrEmpty ( portName ) )
                     openComPort ();
                 else
                     s = "Port name unknown";
-            } else {
+            }
+            if ( serialPort.IsOpen ) {
                 try {
                     // COM1 is the BIT port on Edison/Eagle3 units or Mercury 4/5 terminator
                     // The Mercury 2/3 does not provide bi-directional serial communications
