@@ -110,13 +110,13 @@ namespace Eagle3EventsUtility.Tests
             StartUnit(Events, Records);
             Start();
             Click("downloadButton");
-            Assert.Equal(Events, File.ReadAllLines(Save("allToolStripMenuItem")));
+            string all = Save("allToolStripMenuItem");
+            Assert.Equal(Events, File.ReadAllLines(all));
             Assert.Equal(new[] { Events[1] }, File.ReadAllLines(Save("lockToolStripMenuItem")));
             Assert.Equal(new[] { Events[2] }, File.ReadAllLines(Save("markedToolStripMenuItem")));
             Assert.Equal(new[] { Events[0] }, File.ReadAllLines(Save("testsToolStripMenuItem")));
             Assert.Empty(messages);
             // Saved again over that file, replacing it when the dialog asks, the file holds them once.
-            string all = Path.Combine(Work, "allToolStripMenuItem.txt");
             Answer(Get<ToolStripMenuItem>("allToolStripMenuItem").PerformClick, all);
             Assert.Equal(Events, File.ReadAllLines(all));
             Assert.Contains("already exists", Assert.Single(messages));
