@@ -162,8 +162,7 @@ namespace Eagle3EventsUtility
             string response = spu.serialRead();
             if (response.Contains("OK_E11"))
             {
-                string[] reply = new string[2];
-                reply = response.Split('=');
+                string[] reply = response.Split('=');
                 // The text after '=' is parsed. int.Parse allows trailing white space, so a
                 // trailing CR does not stop it. A reply with no '=' or with non-numeric text
                 // throws here.
