@@ -82,7 +82,7 @@ namespace Eagle3EventsUtility {
                     // discarded.
                     if ( portName.Equals ( "COM1" ) ) {
                         serialSend ( "D10=0\r\n" );
-                        string s = serialRead ();
+                        serialRead ();
                     }
                 } catch ( System.IO.IOException ioe ) {
                     MessageBox.Show ( "Failed to Open Port " + portName + " " + ioe.Message );
