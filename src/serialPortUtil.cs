@@ -14,8 +14,8 @@ namespace Eagle3EventsUtility {
             return serialPort.IsOpen;
         }
 
-        public bool searchForPort ( string setup ) {
-            portName = ra.searchforUSBEntry ( setup );
+        public bool searchForPort ( string usbType ) {
+            portName = ra.searchforUSBEntry ( usbType );
             if ( portName == null ) {
                 return false;
             }
